@@ -31,7 +31,7 @@ internal sealed class Module1
             {
                 Microsoft.Win32.RegistryKey hive = Microsoft.Win32.Registry.CurrentUser;
                 Microsoft.Win32.RegistryKey key = hive.OpenSubKey(@"Software\eSellerate\Affiliates\" + publisherID + @"\" + skuRefNum);
-                if (!(key == null))
+                if (key != null)
                 {
                     webStoreRoot = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(key.GetValue("URL"));
                 }
